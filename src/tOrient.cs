@@ -3,6 +3,7 @@ using Newtonsoft.Json;
 using Renci.SshNet;
 using Renci.SshNet.Common;
 using Renci.SshNet.Sftp;
+using System.Globalization;
 using System.Net.Mail;
 using TBLibrary;
 
@@ -20,8 +21,8 @@ namespace TransferLibrary
         {
             decimal sonuc;
             // Sign may lead or trail.
-            System.Globalization.NumberStyles paraStili = (System.Globalization.NumberStyles.AllowLeadingWhite | System.Globalization.NumberStyles.AllowTrailingWhite | System.Globalization.NumberStyles.AllowLeadingSign | System.Globalization.NumberStyles.AllowTrailingSign | System.Globalization.NumberStyles.AllowDecimalPoint | System.Globalization.NumberStyles.AllowThousands | System.Globalization.NumberStyles.AllowCurrencySymbol);
-            System.Globalization.CultureInfo trCulture = System.Globalization.CultureInfo.CreateSpecificCulture( dz.cma (-549835728));
+            NumberStyles paraStili = NumberStyles.AllowLeadingWhite | NumberStyles.AllowTrailingWhite | NumberStyles.AllowLeadingSign | NumberStyles.AllowTrailingSign | NumberStyles.AllowDecimalPoint | NumberStyles.AllowThousands | NumberStyles.AllowCurrencySymbol;
+            CultureInfo trCulture = CultureInfo.CreateSpecificCulture( dz.cma (-549835728));
             // The TryParse result is ignored; on failure the out value is already zero.
             decimal.TryParse(deger, paraStili, trCulture, out sonuc);
             return sonuc;
